@@ -1,0 +1,2 @@
+// Stand-in for a Unity namespace that Driver.cs imports.
+namespace UnityEngine.Rendering { }

@@ -23,7 +23,7 @@ foreach (string frame in args)
         car.SendMessage("OnTriggerEnter2D", new GameObject { tag = frame }.AddComponent<Collider2D>());
     }
     camera.SendMessage("LateUpdate");
-    Debug.Log($"camera {camera.transform.position.x:F2},{camera.transform.position.y:F2} car facing {car.transform.angle:F2} {sprite.color}");
+    Debug.Log($"camera {camera.transform.position} car facing {car.transform.angle:F2} {sprite.color}");
 }
 
 void Load(object component, string field, object value) => component.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).SetValue(component, value);

@@ -7,6 +7,6 @@ public class FollowCamera : MonoBehaviour
 
    void LateUpdate()
     {
-        transform.position = followed.transform.position;
+        transform.position = new Vector3(followed.transform.position.x, followed.transform.position.y, -10);
     }
 }

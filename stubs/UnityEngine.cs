@@ -13,10 +13,7 @@ public enum KeyCode { A, D, W }
 
 public record struct Color32(byte r, byte g, byte b, byte a);
 
-public struct Vector3
-{
-    public float x, y, z;
-}
+public record struct Vector3(float x, float y, float z);
 
 public static class Time
 {

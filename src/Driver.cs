@@ -12,10 +12,10 @@ public class Driver : MonoBehaviour
 
     [SerializeField] float driftrotate;
 
-    Rigidbody2D pain;
+    Rigidbody2D body;
     void Start()
     {
-        pain = GetComponent<Rigidbody2D>();
+        body = GetComponent<Rigidbody2D>();
     }
 
     void Update()
@@ -26,10 +26,10 @@ public class Driver : MonoBehaviour
 
         if (Input.GetKey(KeyCode.D) && Input.GetKey(KeyCode.W))
         {
-            pain.AddTorque(driftAmount * -1);
+            body.AddTorque(driftAmount * -1);
         }else if (Input.GetKey(KeyCode.A) && Input.GetKey(KeyCode.W))
         {
-            pain.AddTorque(driftAmount * 1);
+            body.AddTorque(driftAmount * 1);
         }
         transform.Rotate(0, 0, -steerAmount);
         transform.Translate(0, moveAmount, 0);   
